@@ -15,27 +15,33 @@ partial class DataStoreDotNetPINVOKE {
 
   /// <summary>
   /// Registers with the native library the callback through which native code reports an error.
-  /// The native side raises only ArgumentNullException, so that is the one callback registered.
+  /// The native side raises only ArgumentException and ArgumentNullException, so those are the
+  /// callbacks registered.
   /// </summary>
   protected class SWIGExceptionHelper {
 
     public delegate void ExceptionArgumentDelegate(string message, string paramName);
 
     /// <summary>
-    /// Held in a static field so the garbage collector cannot collect the delegate while native
-    /// code still holds its function pointer.
+    /// Held in static fields so the garbage collector cannot collect the delegates while native
+    /// code still holds their function pointers.
     /// </summary>
+    static ExceptionArgumentDelegate argumentDelegate = new ExceptionArgumentDelegate(SetPendingArgumentException);
     static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
 
     [DllImport("DataStoreDotNet", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet")]
-    public static extern void SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet(ExceptionArgumentDelegate argumentNullDelegate);
+    public static extern void SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet(ExceptionArgumentDelegate argumentDelegate, ExceptionArgumentDelegate argumentNullDelegate);
+
+    static void SetPendingArgumentException(string message, string paramName) {
+      SWIGPendingException.Set(new global::System.ArgumentException(message, paramName));
+    }
 
     static void SetPendingArgumentNullException(string message, string paramName) {
       SWIGPendingException.Set(new global::System.ArgumentNullException(paramName, message));
     }
 
     public SWIGExceptionHelper() {
-      SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet(argumentNullDelegate);
+      SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet(argumentDelegate, argumentNullDelegate);
     }
   }
 

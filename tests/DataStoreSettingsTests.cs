@@ -48,10 +48,13 @@ public class DataStoreSettingsTests {
   }
 
   [Fact]
-  public void NullPathThrowsAndKeepsTheOldPath() {
+  public void NullOrUnconvertiblePathThrowsAndKeepsTheOldPath() {
     DataStoreSettings.setProfilerDataStorePath("/before");
     ArgumentNullException e = Assert.Throws<ArgumentNullException>(() => DataStoreSettings.setProfilerDataStorePath(null));
     Assert.Equal("path", e.ParamName);
+    Assert.Equal("/before", DataStoreSettings.profilerDataStorePath());
+    ArgumentException unpaired = Assert.Throws<ArgumentException>(() => DataStoreSettings.setProfilerDataStorePath("/a\uD800b"));
+    Assert.Equal("path", unpaired.ParamName);
     Assert.Equal("/before", DataStoreSettings.profilerDataStorePath());
     DataStoreSettings.setProfilerDataStorePath("/after");
     Assert.Equal("/after", DataStoreSettings.profilerDataStorePath());

@@ -14,10 +14,17 @@ typedef void (*SWIG_CSharpExceptionArgumentCallback_t)(const char* message, cons
 typedef char* (*SWIG_CSharpStringHelperCallback)(const char* cString);
 
 // Registered by DataStoreDotNetPINVOKE's helper classes before the first native call.
+static SWIG_CSharpExceptionArgumentCallback_t SWIG_csharp_argument_callback = nullptr;
 static SWIG_CSharpExceptionArgumentCallback_t SWIG_csharp_argument_null_callback = nullptr;
 static SWIG_CSharpStringHelperCallback SWIG_csharp_string_callback = nullptr;
 
 namespace {
+
+// Marks an ArgumentException pending on the calling thread, as the function below does for
+// ArgumentNullException.
+void SWIG_CSharpSetPendingExceptionArgument(const char* message, const char* paramName) {
+  SWIG_csharp_argument_callback(message, paramName);
+}
 
 // Marks an ArgumentNullException pending on the calling thread; the managed wrapper throws it once
 // the native call has returned.
@@ -36,7 +43,8 @@ char16_t* SWIG_csharp_new_array(const std::filesystem::path& path) {
 
 extern "C" {
 
-SWIGEXPORT void SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet(SWIG_CSharpExceptionArgumentCallback_t argumentNullCallback) {
+SWIGEXPORT void SWIGRegisterExceptionArgumentCallbacks_DataStoreDotNet(SWIG_CSharpExceptionArgumentCallback_t argumentCallback, SWIG_CSharpExceptionArgumentCallback_t argumentNullCallback) {
+  SWIG_csharp_argument_callback = argumentCallback;
   SWIG_csharp_argument_null_callback = argumentNullCallback;
 }
 
@@ -45,7 +53,8 @@ SWIGEXPORT void SWIGRegisterStringCallback_DataStoreDotNet(SWIG_CSharpStringHelp
 }
 
 // The file path getter, the setter and the path getter of one store. A null path is reported as
-// ArgumentNullException and changes nothing.
+// ArgumentNullException, and one that has no UTF-8 form (an unpaired surrogate) as
+// ArgumentException; either changes nothing.
 #define DATASTORE_STORE_ENTRIES(name, Name) \
   SWIGEXPORT char16_t* CSharp_datastore_DataStoreSettings_##name##DataStoreFilePath() { \
     return SWIG_csharp_new_array(datastore::DataStoreSettings::name##DataStoreFilePath()); \
@@ -56,7 +65,11 @@ SWIGEXPORT void SWIGRegisterStringCallback_DataStoreDotNet(SWIG_CSharpStringHelp
       SWIG_CSharpSetPendingExceptionArgumentNull("null path", "path"); \
       return; \
     } \
-    datastore::DataStoreSettings::set##Name##DataStorePath(std::filesystem::path(jarg1)); \
+    try { \
+      datastore::DataStoreSettings::set##Name##DataStorePath(std::filesystem::path(jarg1)); \
+    } catch (const std::filesystem::filesystem_error& e) { \
+      SWIG_CSharpSetPendingExceptionArgument(e.what(), "path"); \
+    } \
   } \
   \
   SWIGEXPORT char16_t* CSharp_datastore_DataStoreSettings_##name##DataStorePath() { \
