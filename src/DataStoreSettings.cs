@@ -62,10 +62,9 @@ public class DataStoreSettings : global::System.IDisposable {
     // The string is copied into managed memory before the native buffer is released; reversing
     // these two steps would read freed memory.
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
     // The native side hands over ownership of the returned wide-character array, so the wrapper
     // frees it here after copying. Each getter below repeats this copy-then-free order.
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -77,8 +76,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string softwareDiagEventDataStoreFilePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_softwareDiagEventDataStoreFilePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -90,8 +88,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string scriptletDataStoreFilePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_scriptletDataStoreFilePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -103,8 +100,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string profilerDataStoreFilePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_profilerDataStoreFilePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -116,8 +112,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string appStateDataStoreFilePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_appStateDataStoreFilePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -129,8 +124,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string generalDataStoreFilePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_generalDataStoreFilePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -207,8 +201,7 @@ public class DataStoreSettings : global::System.IDisposable {
     // setter, and they follow the same copy-then-free order.
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_eventDataStorePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -220,8 +213,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string softwareDiagEventDataStorePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_softwareDiagEventDataStorePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -233,8 +225,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string scriptletDataStorePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_scriptletDataStorePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -246,8 +237,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string profilerDataStorePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_profilerDataStorePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -259,8 +249,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string appStateDataStorePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_appStateDataStorePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
@@ -272,8 +261,7 @@ public class DataStoreSettings : global::System.IDisposable {
   public static string generalDataStorePath() {
     global::System.IntPtr cPtr = DataStoreDotNetPINVOKE.DataStoreSettings_generalDataStorePath();
     string ret = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(cPtr);
-    global::System.Runtime.InteropServices.HandleRef h = new global::System.Runtime.InteropServices.HandleRef(null, cPtr);
-    Common.CommonDotNet.DeleteArrayMemory(h);
+    Common.CommonDotNet.DeleteArrayMemory(new global::System.Runtime.InteropServices.HandleRef(null, cPtr));
     return ret;
   }
 
